@@ -7,8 +7,8 @@ namespace MagicPCApp
         MagicPCclass magic = new MagicPCclass();
 
         /// <summary>
-        /// Reads questions until the user types exactly "quit"; the comparison is case-sensitive
-        /// and ignores no surrounding spaces.
+        /// Reads questions until the user types exactly "quit" or input ends; the comparison is
+        /// case-sensitive and ignores no surrounding spaces.
         /// </summary>
         public string GetUserQuestion()
         {
@@ -20,8 +20,8 @@ namespace MagicPCApp
             string userQuestion = Console.ReadLine();
 
             // Each non-quit question recurses into this method, so the stack grows by one frame
-            // per question asked; the first "quit" returns back through every frame.
-            while (userQuestion != "quit")
+            // per question asked; the first "quit" or end of input returns back through every frame.
+            while (userQuestion != "quit" && userQuestion != null)
             {
                 RespondToQuestion();
                 userQuestion = GetUserQuestion();

@@ -69,6 +69,9 @@ namespace MagicPCApp.Tests
 
             Assert.Single(AnswersIn(output));
             Assert.Equal("never read", Console.In.ReadLine());
+
+            // Input that ends without "quit" also ends the program.
+            Assert.Single(AnswersIn(Run("\nWill it rain?\n")));
         }
 
         [Fact]
