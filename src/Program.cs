@@ -8,11 +8,11 @@ namespace MagicPCApp
         static void Main(string[] args)
         {
             //Create UI and MagicPC classes
-            Info Distinct_Info = new Info();
+            Info info = new Info();
             MagicPCUI UI = new MagicPCUI();
 
             // Call UI and Classes for output
-            Distinct_Info.DisplayInfo("Magic PC Assignment");
+            info.DisplayInfo("Magic PC Assignment");
 
             UI.MainMethod();
         }
